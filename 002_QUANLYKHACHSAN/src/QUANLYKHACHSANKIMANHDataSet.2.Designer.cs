@@ -324,6 +324,12 @@ namespace QUANLYKHACHSAN {
             return type;
         }
         
+        public delegate void BAO_CAO_DOANH_THURowChangeEventHandler(object sender, BAO_CAO_DOANH_THURowChangeEvent e);
+        
+        public delegate void CHI_TIET_BAO_CAO_DOANH_THURowChangeEventHandler(object sender, CHI_TIET_BAO_CAO_DOANH_THURowChangeEvent e);
+        
+        public delegate void CHI_TIET_HOA_DONRowChangeEventHandler(object sender, CHI_TIET_HOA_DONRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -409,6 +415,127 @@ namespace QUANLYKHACHSAN {
             public event QUANLYKHACHSANKIMANHDataSet.BAO_CAO_DOANH_THURowChangeEventHandler BAO_CAO_DOANH_THURowChanged;
             
             public event QUANLYKHACHSANKIMANHDataSet.BAO_CAO_DOANH_THURowChangeEventHandler BAO_CAO_DOANH_THURowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMaDoanhThu = base.Columns["MaDoanhThu"];
+                this.columnThang = base.Columns["Thang"];
+                this.columnTongDoanhThu = base.Columns["TongDoanhThu"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMaDoanhThu = new global::System.Data.DataColumn("MaDoanhThu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaDoanhThu);
+                this.columnThang = new global::System.Data.DataColumn("Thang", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnThang);
+                this.columnTongDoanhThu = new global::System.Data.DataColumn("TongDoanhThu", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTongDoanhThu);
+                this.columnMaDoanhThu.AllowDBNull = false;
+                this.columnThang.AllowDBNull = false;
+                this.columnTongDoanhThu.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BAO_CAO_DOANH_THURow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BAO_CAO_DOANH_THURow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BAO_CAO_DOANH_THURowChanged != null)) {
+                    this.BAO_CAO_DOANH_THURowChanged(this, new BAO_CAO_DOANH_THURowChangeEvent(((BAO_CAO_DOANH_THURow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.BAO_CAO_DOANH_THURowChanging != null)) {
+                    this.BAO_CAO_DOANH_THURowChanging(this, new BAO_CAO_DOANH_THURowChangeEvent(((BAO_CAO_DOANH_THURow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.BAO_CAO_DOANH_THURowDeleting != null)) {
+                    this.BAO_CAO_DOANH_THURowDeleting(this, new BAO_CAO_DOANH_THURowChangeEvent(((BAO_CAO_DOANH_THURow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                QUANLYKHACHSANKIMANHDataSet ds = new QUANLYKHACHSANKIMANHDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "BAO_CAO_DOANH_THUDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
     }
 }

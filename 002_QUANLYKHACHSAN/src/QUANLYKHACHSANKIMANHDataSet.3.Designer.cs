@@ -10,7 +10,160 @@ namespace QUANLYKHACHSAN {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BAO_CAO_DOANH_THURow : global::System.Data.DataRow {
+            
+            private BAO_CAO_DOANH_THUDataTable tableBAO_CAO_DOANH_THU;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BAO_CAO_DOANH_THURow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBAO_CAO_DOANH_THU = ((BAO_CAO_DOANH_THUDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CHI_TIET_BAO_CAO_DOANH_THURow : global::System.Data.DataRow {
+            
+            private CHI_TIET_BAO_CAO_DOANH_THUDataTable tableCHI_TIET_BAO_CAO_DOANH_THU;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CHI_TIET_BAO_CAO_DOANH_THURow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCHI_TIET_BAO_CAO_DOANH_THU = ((CHI_TIET_BAO_CAO_DOANH_THUDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class CHI_TIET_HOA_DONRow : global::System.Data.DataRow {
+            
+            private CHI_TIET_HOA_DONDataTable tableCHI_TIET_HOA_DON;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CHI_TIET_HOA_DONRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCHI_TIET_HOA_DON = ((CHI_TIET_HOA_DONDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MaChinhSach {
+                get {
+                    return ((string)(this[this.tableCHI_TIET_HOA_DON.MaChinhSachColumn]));
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.MaChinhSachColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MaSuDungDichVu {
+                get {
+                    return ((string)(this[this.tableCHI_TIET_HOA_DON.MaSuDungDichVuColumn]));
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.MaSuDungDichVuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MaHoaDon {
+                get {
+                    return ((string)(this[this.tableCHI_TIET_HOA_DON.MaHoaDonColumn]));
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.MaHoaDonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MaPhong {
+                get {
+                    return ((string)(this[this.tableCHI_TIET_HOA_DON.MaPhongColumn]));
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.MaPhongColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double TienPhong {
+                get {
+                    try {
+                        return ((double)(this[this.tableCHI_TIET_HOA_DON.TienPhongColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TienPhong\' in table \'CHI_TIET_HOA_DON\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.TienPhongColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double TienDichVu {
+                get {
+                    try {
+                        return ((double)(this[this.tableCHI_TIET_HOA_DON.TienDichVuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TienDichVu\' in table \'CHI_TIET_HOA_DON\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.TienDichVuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double GiamGiaKH {
+                get {
+                    try {
+                        return ((double)(this[this.tableCHI_TIET_HOA_DON.GiamGiaKHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GiamGiaKH\' in table \'CHI_TIET_HOA_DON\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.GiamGiaKHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HinhThucThanhToan {
+                get {
+                    try {
+                        return ((string)(this[this.tableCHI_TIET_HOA_DON.HinhThucThanhToanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HinhThucThanhToan\' in table \'CHI_TIET_HOA_DON\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.HinhThucThanhToanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SoDem {
+                get {
+                    try {
+                        return ((int)(this[this.tableCHI_TIET_HOA_DON.SoDemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SoDem\' in table \'CHI_TIET_HOA_DON\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHI_TIET_HOA_DON.SoDemColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CHINH_SACH_TRA_PHONGRow CHINH_SACH_TRA_PHONGRow {

@@ -742,6 +742,20 @@ namespace QUANLYKHACHSAN {
                 this.eventRow = row;
                 this.eventAction = action;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CHI_TIET_HOA_DONRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
