@@ -122,86 +122,7 @@ namespace QUANLYKHACHSAN {
             if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
                 ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["BAO_CAO_DOANH_THU"] != null)) {
-                    base.Tables.Add(new BAO_CAO_DOANH_THUDataTable(ds.Tables["BAO_CAO_DOANH_THU"]));
-                }
-                if ((ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"] != null)) {
-                    base.Tables.Add(new CHI_TIET_BAO_CAO_DOANH_THUDataTable(ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"]));
-                }
-                if ((ds.Tables["CHI_TIET_HOA_DON"] != null)) {
-                    base.Tables.Add(new CHI_TIET_HOA_DONDataTable(ds.Tables["CHI_TIET_HOA_DON"]));
-                }
-                if ((ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"]));
-                }
-                if ((ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_PHIEU_NHAN_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"]));
-                }
-                if ((ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_PHIEU_THUE_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"]));
-                }
-                if ((ds.Tables["CHINH_SACH_TRA_PHONG"] != null)) {
-                    base.Tables.Add(new CHINH_SACH_TRA_PHONGDataTable(ds.Tables["CHINH_SACH_TRA_PHONG"]));
-                }
-                if ((ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"] != null)) {
-                    base.Tables.Add(new DANH_SACH_SU_DUNG_DICH_VUDataTable(ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"]));
-                }
-                if ((ds.Tables["DICH_VU"] != null)) {
-                    base.Tables.Add(new DICH_VUDataTable(ds.Tables["DICH_VU"]));
-                }
-                if ((ds.Tables["DON_VI"] != null)) {
-                    base.Tables.Add(new DON_VIDataTable(ds.Tables["DON_VI"]));
-                }
-                if ((ds.Tables["HOA_DON"] != null)) {
-                    base.Tables.Add(new HOA_DONDataTable(ds.Tables["HOA_DON"]));
-                }
-                if ((ds.Tables["KHACH_HANG"] != null)) {
-                    base.Tables.Add(new KHACH_HANGDataTable(ds.Tables["KHACH_HANG"]));
-                }
-                if ((ds.Tables["LOAI_DICH_VU"] != null)) {
-                    base.Tables.Add(new LOAI_DICH_VUDataTable(ds.Tables["LOAI_DICH_VU"]));
-                }
-                if ((ds.Tables["LOAI_NGUOI_DUNG"] != null)) {
-                    base.Tables.Add(new LOAI_NGUOI_DUNGDataTable(ds.Tables["LOAI_NGUOI_DUNG"]));
-                }
-                if ((ds.Tables["LOAI_PHONG"] != null)) {
-                    base.Tables.Add(new LOAI_PHONGDataTable(ds.Tables["LOAI_PHONG"]));
-                }
-                if ((ds.Tables["LOAI_TINH_TRANG"] != null)) {
-                    base.Tables.Add(new LOAI_TINH_TRANGDataTable(ds.Tables["LOAI_TINH_TRANG"]));
-                }
-                if ((ds.Tables["MAT_DO_SU_DUNG_PHONG"] != null)) {
-                    base.Tables.Add(new MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["MAT_DO_SU_DUNG_PHONG"]));
-                }
-                if ((ds.Tables["NGUOI_DUNG"] != null)) {
-                    base.Tables.Add(new NGUOI_DUNGDataTable(ds.Tables["NGUOI_DUNG"]));
-                }
-                if ((ds.Tables["PHIEU_NHAN_PHONG"] != null)) {
-                    base.Tables.Add(new PHIEU_NHAN_PHONGDataTable(ds.Tables["PHIEU_NHAN_PHONG"]));
-                }
-                if ((ds.Tables["PHIEU_THUE_PHONG"] != null)) {
-                    base.Tables.Add(new PHIEU_THUE_PHONGDataTable(ds.Tables["PHIEU_THUE_PHONG"]));
-                }
-                if ((ds.Tables["PHONG"] != null)) {
-                    base.Tables.Add(new PHONGDataTable(ds.Tables["PHONG"]));
-                }
-                if ((ds.Tables["QUI_DINH"] != null)) {
-                    base.Tables.Add(new QUI_DINHDataTable(ds.Tables["QUI_DINH"]));
-                }
-                if ((ds.Tables["THAM_SO"] != null)) {
-                    base.Tables.Add(new THAM_SODataTable(ds.Tables["THAM_SO"]));
-                }
-                if ((ds.Tables["THIET_BI"] != null)) {
-                    base.Tables.Add(new THIET_BIDataTable(ds.Tables["THIET_BI"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
+                this.AddTypedTables(ds);
             }
             else {
                 this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
@@ -385,91 +306,96 @@ namespace QUANLYKHACHSAN {
                 this.Reset();
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
                 ds.ReadXml(reader);
-                if ((ds.Tables["BAO_CAO_DOANH_THU"] != null)) {
-                    base.Tables.Add(new BAO_CAO_DOANH_THUDataTable(ds.Tables["BAO_CAO_DOANH_THU"]));
-                }
-                if ((ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"] != null)) {
-                    base.Tables.Add(new CHI_TIET_BAO_CAO_DOANH_THUDataTable(ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"]));
-                }
-                if ((ds.Tables["CHI_TIET_HOA_DON"] != null)) {
-                    base.Tables.Add(new CHI_TIET_HOA_DONDataTable(ds.Tables["CHI_TIET_HOA_DON"]));
-                }
-                if ((ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"]));
-                }
-                if ((ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_PHIEU_NHAN_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"]));
-                }
-                if ((ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"] != null)) {
-                    base.Tables.Add(new CHI_TIET_PHIEU_THUE_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"]));
-                }
-                if ((ds.Tables["CHINH_SACH_TRA_PHONG"] != null)) {
-                    base.Tables.Add(new CHINH_SACH_TRA_PHONGDataTable(ds.Tables["CHINH_SACH_TRA_PHONG"]));
-                }
-                if ((ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"] != null)) {
-                    base.Tables.Add(new DANH_SACH_SU_DUNG_DICH_VUDataTable(ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"]));
-                }
-                if ((ds.Tables["DICH_VU"] != null)) {
-                    base.Tables.Add(new DICH_VUDataTable(ds.Tables["DICH_VU"]));
-                }
-                if ((ds.Tables["DON_VI"] != null)) {
-                    base.Tables.Add(new DON_VIDataTable(ds.Tables["DON_VI"]));
-                }
-                if ((ds.Tables["HOA_DON"] != null)) {
-                    base.Tables.Add(new HOA_DONDataTable(ds.Tables["HOA_DON"]));
-                }
-                if ((ds.Tables["KHACH_HANG"] != null)) {
-                    base.Tables.Add(new KHACH_HANGDataTable(ds.Tables["KHACH_HANG"]));
-                }
-                if ((ds.Tables["LOAI_DICH_VU"] != null)) {
-                    base.Tables.Add(new LOAI_DICH_VUDataTable(ds.Tables["LOAI_DICH_VU"]));
-                }
-                if ((ds.Tables["LOAI_NGUOI_DUNG"] != null)) {
-                    base.Tables.Add(new LOAI_NGUOI_DUNGDataTable(ds.Tables["LOAI_NGUOI_DUNG"]));
-                }
-                if ((ds.Tables["LOAI_PHONG"] != null)) {
-                    base.Tables.Add(new LOAI_PHONGDataTable(ds.Tables["LOAI_PHONG"]));
-                }
-                if ((ds.Tables["LOAI_TINH_TRANG"] != null)) {
-                    base.Tables.Add(new LOAI_TINH_TRANGDataTable(ds.Tables["LOAI_TINH_TRANG"]));
-                }
-                if ((ds.Tables["MAT_DO_SU_DUNG_PHONG"] != null)) {
-                    base.Tables.Add(new MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["MAT_DO_SU_DUNG_PHONG"]));
-                }
-                if ((ds.Tables["NGUOI_DUNG"] != null)) {
-                    base.Tables.Add(new NGUOI_DUNGDataTable(ds.Tables["NGUOI_DUNG"]));
-                }
-                if ((ds.Tables["PHIEU_NHAN_PHONG"] != null)) {
-                    base.Tables.Add(new PHIEU_NHAN_PHONGDataTable(ds.Tables["PHIEU_NHAN_PHONG"]));
-                }
-                if ((ds.Tables["PHIEU_THUE_PHONG"] != null)) {
-                    base.Tables.Add(new PHIEU_THUE_PHONGDataTable(ds.Tables["PHIEU_THUE_PHONG"]));
-                }
-                if ((ds.Tables["PHONG"] != null)) {
-                    base.Tables.Add(new PHONGDataTable(ds.Tables["PHONG"]));
-                }
-                if ((ds.Tables["QUI_DINH"] != null)) {
-                    base.Tables.Add(new QUI_DINHDataTable(ds.Tables["QUI_DINH"]));
-                }
-                if ((ds.Tables["THAM_SO"] != null)) {
-                    base.Tables.Add(new THAM_SODataTable(ds.Tables["THAM_SO"]));
-                }
-                if ((ds.Tables["THIET_BI"] != null)) {
-                    base.Tables.Add(new THIET_BIDataTable(ds.Tables["THIET_BI"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
+                this.AddTypedTables(ds);
             }
             else {
                 this.ReadXml(reader);
                 this.InitVars();
             }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void AddTypedTables(global::System.Data.DataSet ds) {
+            if ((ds.Tables["BAO_CAO_DOANH_THU"] != null)) {
+                base.Tables.Add(new BAO_CAO_DOANH_THUDataTable(ds.Tables["BAO_CAO_DOANH_THU"]));
+            }
+            if ((ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"] != null)) {
+                base.Tables.Add(new CHI_TIET_BAO_CAO_DOANH_THUDataTable(ds.Tables["CHI_TIET_BAO_CAO_DOANH_THU"]));
+            }
+            if ((ds.Tables["CHI_TIET_HOA_DON"] != null)) {
+                base.Tables.Add(new CHI_TIET_HOA_DONDataTable(ds.Tables["CHI_TIET_HOA_DON"]));
+            }
+            if ((ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"] != null)) {
+                base.Tables.Add(new CHI_TIET_MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["CHI_TIET_MAT_DO_SU_DUNG_PHONG"]));
+            }
+            if ((ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"] != null)) {
+                base.Tables.Add(new CHI_TIET_PHIEU_NHAN_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_NHAN_PHONG"]));
+            }
+            if ((ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"] != null)) {
+                base.Tables.Add(new CHI_TIET_PHIEU_THUE_PHONGDataTable(ds.Tables["CHI_TIET_PHIEU_THUE_PHONG"]));
+            }
+            if ((ds.Tables["CHINH_SACH_TRA_PHONG"] != null)) {
+                base.Tables.Add(new CHINH_SACH_TRA_PHONGDataTable(ds.Tables["CHINH_SACH_TRA_PHONG"]));
+            }
+            if ((ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"] != null)) {
+                base.Tables.Add(new DANH_SACH_SU_DUNG_DICH_VUDataTable(ds.Tables["DANH_SACH_SU_DUNG_DICH_VU"]));
+            }
+            if ((ds.Tables["DICH_VU"] != null)) {
+                base.Tables.Add(new DICH_VUDataTable(ds.Tables["DICH_VU"]));
+            }
+            if ((ds.Tables["DON_VI"] != null)) {
+                base.Tables.Add(new DON_VIDataTable(ds.Tables["DON_VI"]));
+            }
+            if ((ds.Tables["HOA_DON"] != null)) {
+                base.Tables.Add(new HOA_DONDataTable(ds.Tables["HOA_DON"]));
+            }
+            if ((ds.Tables["KHACH_HANG"] != null)) {
+                base.Tables.Add(new KHACH_HANGDataTable(ds.Tables["KHACH_HANG"]));
+            }
+            if ((ds.Tables["LOAI_DICH_VU"] != null)) {
+                base.Tables.Add(new LOAI_DICH_VUDataTable(ds.Tables["LOAI_DICH_VU"]));
+            }
+            if ((ds.Tables["LOAI_NGUOI_DUNG"] != null)) {
+                base.Tables.Add(new LOAI_NGUOI_DUNGDataTable(ds.Tables["LOAI_NGUOI_DUNG"]));
+            }
+            if ((ds.Tables["LOAI_PHONG"] != null)) {
+                base.Tables.Add(new LOAI_PHONGDataTable(ds.Tables["LOAI_PHONG"]));
+            }
+            if ((ds.Tables["LOAI_TINH_TRANG"] != null)) {
+                base.Tables.Add(new LOAI_TINH_TRANGDataTable(ds.Tables["LOAI_TINH_TRANG"]));
+            }
+            if ((ds.Tables["MAT_DO_SU_DUNG_PHONG"] != null)) {
+                base.Tables.Add(new MAT_DO_SU_DUNG_PHONGDataTable(ds.Tables["MAT_DO_SU_DUNG_PHONG"]));
+            }
+            if ((ds.Tables["NGUOI_DUNG"] != null)) {
+                base.Tables.Add(new NGUOI_DUNGDataTable(ds.Tables["NGUOI_DUNG"]));
+            }
+            if ((ds.Tables["PHIEU_NHAN_PHONG"] != null)) {
+                base.Tables.Add(new PHIEU_NHAN_PHONGDataTable(ds.Tables["PHIEU_NHAN_PHONG"]));
+            }
+            if ((ds.Tables["PHIEU_THUE_PHONG"] != null)) {
+                base.Tables.Add(new PHIEU_THUE_PHONGDataTable(ds.Tables["PHIEU_THUE_PHONG"]));
+            }
+            if ((ds.Tables["PHONG"] != null)) {
+                base.Tables.Add(new PHONGDataTable(ds.Tables["PHONG"]));
+            }
+            if ((ds.Tables["QUI_DINH"] != null)) {
+                base.Tables.Add(new QUI_DINHDataTable(ds.Tables["QUI_DINH"]));
+            }
+            if ((ds.Tables["THAM_SO"] != null)) {
+                base.Tables.Add(new THAM_SODataTable(ds.Tables["THAM_SO"]));
+            }
+            if ((ds.Tables["THIET_BI"] != null)) {
+                base.Tables.Add(new THIET_BIDataTable(ds.Tables["THIET_BI"]));
+            }
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+            this.InitVars();
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
