@@ -204,13 +204,27 @@ namespace QUANLYKHACHSAN.Tests
             AssertHotel((QUANLYKHACHSANKIMANHDataSet)serializer.Deserialize(stream));
         }
 
+        [Fact]
+        public void CopiesOfTheDataSetAndOfATableKeepTheTypedRows()
+        {
+            var copy = (QUANLYKHACHSANKIMANHDataSet)Hotel().Copy();
+            Assert.Same(copy.Tables["PHONG"], copy.PHONG);
+            AssertHotel(copy);
+
+            var rooms = (QUANLYKHACHSANKIMANHDataSet.PHONGDataTable)Hotel().PHONG.Copy();
+            Assert.Equal("P101", rooms[0].MaPhong);
+        }
+
         [Theory]
-        [InlineData(SerializationFormat.Xml)]
-        [InlineData(SerializationFormat.Binary)]
-        public void BinaryFormatterRoundTripKeepsTypedTablesAndRows(SerializationFormat format)
+        [InlineData(SerializationFormat.Xml, SchemaSerializationMode.IncludeSchema)]
+        [InlineData(SerializationFormat.Binary, SchemaSerializationMode.IncludeSchema)]
+        [InlineData(SerializationFormat.Xml, SchemaSerializationMode.ExcludeSchema)]
+        [InlineData(SerializationFormat.Binary, SchemaSerializationMode.ExcludeSchema)]
+        public void BinaryFormatterRoundTripKeepsTypedTablesAndRows(SerializationFormat format, SchemaSerializationMode mode)
         {
             var ds = Hotel();
             ds.RemotingFormat = format;
+            ds.SchemaSerializationMode = mode;
             var stream = new MemoryStream();
             new BinaryFormatter().Serialize(stream, ds);
             stream.Position = 0;

@@ -427,6 +427,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                BAO_CAO_DOANH_THUDataTable cln = ((BAO_CAO_DOANH_THUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaDoanhThu = base.Columns["MaDoanhThu"];
                 this.columnThang = base.Columns["Thang"];

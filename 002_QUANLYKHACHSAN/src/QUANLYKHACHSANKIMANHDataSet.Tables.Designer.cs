@@ -71,6 +71,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHI_TIET_BAO_CAO_DOANH_THUDataTable cln = ((CHI_TIET_BAO_CAO_DOANH_THUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
             }
             
@@ -258,6 +265,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHI_TIET_HOA_DONDataTable cln = ((CHI_TIET_HOA_DONDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaChinhSach = base.Columns["MaChinhSach"];
                 this.columnMaSuDungDichVu = base.Columns["MaSuDungDichVu"];
@@ -434,6 +448,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHI_TIET_MAT_DO_SU_DUNG_PHONGDataTable cln = ((CHI_TIET_MAT_DO_SU_DUNG_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaChiTietMatDo = base.Columns["MaChiTietMatDo"];
                 this.columnMaMatDo = base.Columns["MaMatDo"];
@@ -600,6 +621,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHI_TIET_PHIEU_NHAN_PHONGDataTable cln = ((CHI_TIET_PHIEU_NHAN_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSTT = base.Columns["STT"];
                 this.columnMaNhanPhong = base.Columns["MaNhanPhong"];
@@ -748,6 +776,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHI_TIET_PHIEU_THUE_PHONGDataTable cln = ((CHI_TIET_PHIEU_THUE_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSTT = base.Columns["STT"];
                 this.columnMaPhieuThue = base.Columns["MaPhieuThue"];
@@ -866,6 +901,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CHINH_SACH_TRA_PHONGDataTable cln = ((CHINH_SACH_TRA_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -988,6 +1030,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DANH_SACH_SU_DUNG_DICH_VUDataTable cln = ((DANH_SACH_SU_DUNG_DICH_VUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1118,6 +1167,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DICH_VUDataTable cln = ((DICH_VUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaDichVu = base.Columns["MaDichVu"];
                 this.columnMaLoaiDichVu = base.Columns["MaLoaiDichVu"];
@@ -1224,6 +1280,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DON_VIDataTable cln = ((DON_VIDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1361,6 +1424,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                HOA_DONDataTable cln = ((HOA_DONDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1525,6 +1595,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                KHACH_HANGDataTable cln = ((KHACH_HANGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaKhachHang = base.Columns["MaKhachHang"];
                 this.columnTenKhachHang = base.Columns["TenKhachHang"];
@@ -1641,6 +1718,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LOAI_DICH_VUDataTable cln = ((LOAI_DICH_VUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaLoaiDichVu = base.Columns["MaLoaiDichVu"];
                 this.columnTenLoaiDichVu = base.Columns["TenLoaiDichVu"];
@@ -1730,6 +1814,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LOAI_NGUOI_DUNGDataTable cln = ((LOAI_NGUOI_DUNGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1867,6 +1958,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LOAI_PHONGDataTable cln = ((LOAI_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaLoaiPhong = base.Columns["MaLoaiPhong"];
                 this.columnTenLoaiPhong = base.Columns["TenLoaiPhong"];
@@ -1980,6 +2078,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LOAI_TINH_TRANGDataTable cln = ((LOAI_TINH_TRANGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaLoaiTinhTrangPhong = base.Columns["MaLoaiTinhTrangPhong"];
                 this.columnTenLoaiTinhTrang = base.Columns["TenLoaiTinhTrang"];
@@ -2087,6 +2192,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MAT_DO_SU_DUNG_PHONGDataTable cln = ((MAT_DO_SU_DUNG_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2200,6 +2312,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                NGUOI_DUNGDataTable cln = ((NGUOI_DUNGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2318,6 +2437,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PHIEU_NHAN_PHONGDataTable cln = ((PHIEU_NHAN_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaNhanPhong = base.Columns["MaNhanPhong"];
                 this.columnMaPhieuThue = base.Columns["MaPhieuThue"];
@@ -2421,6 +2547,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PHIEU_THUE_PHONGDataTable cln = ((PHIEU_THUE_PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2544,6 +2677,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PHONGDataTable cln = ((PHONGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnMaPhong = base.Columns["MaPhong"];
                 this.columnMaLoaiPhong = base.Columns["MaLoaiPhong"];
@@ -2653,6 +2793,13 @@ namespace QUANLYKHACHSAN {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                QUI_DINHDataTable cln = ((QUI_DINHDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTenQuiDinh = base.Columns["TenQuiDinh"];
                 this.columnMoTa = base.Columns["MoTa"];
@@ -2759,6 +2906,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                THAM_SODataTable cln = ((THAM_SODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2882,6 +3036,13 @@ namespace QUANLYKHACHSAN {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                THIET_BIDataTable cln = ((THIET_BIDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
