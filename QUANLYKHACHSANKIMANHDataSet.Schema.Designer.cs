@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace QUANLYKHACHSAN {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
